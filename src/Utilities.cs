@@ -370,7 +370,7 @@ namespace Utility_ELROLIA
             }
             catch (Exception ex)
             {
-
+                throw;
             }
 
             return dt;
@@ -472,7 +472,7 @@ namespace Utility_ELROLIA
             }
             catch (Exception ex)
             {
-
+                throw;
             }
 
             return dt;
@@ -1130,6 +1130,8 @@ namespace Utility_ELROLIA
             }
             catch (Exception ex)
             {
+                dt_error.Rows.Add(ex.Message);
+                return dt_error;
             }
 
             return dt;

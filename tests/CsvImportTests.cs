@@ -49,6 +49,17 @@ namespace Utility_ELROLIA.Tests
         }
 
         [Fact]
+        public void CsvDBToDataTable_BadFileThrows()
+        {
+            Exception ex = Assert.Throws<Exception>(() => Utilities.csvDBToDataTable(Csv(), true));
+            Assert.Equal("CSV File Appears to be Empty", ex.Message);
+            Assert.Throws<IndexOutOfRangeException>(() => Utilities.csvDBToDataTable(Csv(
+                "Randomization Schedule,Study 01",
+                "Subject,RandomizationCode,Period 1",
+                "1,R001"), true));
+        }
+
+        [Fact]
         public void CsvToDataTable_TakesRowsAfterSubjectLine()
         {
             DataTable dt = Utilities.csvToDataTable(Csv(
@@ -59,6 +70,14 @@ namespace Utility_ELROLIA.Tests
 
             Assert.Equal(2, dt.Rows.Count);
             Assert.Equal("Day 2", dt.Rows[1]["Period_1"]);
+        }
+
+        [Fact]
+        public void CsvToDataTable_BadFileThrows()
+        {
+            Exception ex = Assert.Throws<Exception>(() => Utilities.csvToDataTable(Csv("RandomizationCode,Period"), true));
+            Assert.Equal("File Is Not Compatible", ex.Message);
+            Assert.Throws<DuplicateNameException>(() => Utilities.csvToDataTable(Csv("Subject List,Study 01", "Subject,Period,Period"), true));
         }
 
         [Fact]
@@ -97,6 +116,7 @@ namespace Utility_ELROLIA.Tests
         [InlineData(new string[0], "CSV File Appears to be Empty")]
         [InlineData(new[] { "Kit No,Treatment", "KIT-001,Test" }, "File Is Not Compatible")]
         [InlineData(new[] { "Treatment Kit/ID No,Treatment", "KIT-001," }, "CSV file pending field for Treatment")]
+        [InlineData(new[] { "Treatment Kit/ID No,Treatment,Batch No", "KIT-001,Test" }, "Index was outside the bounds of the array.")]
         public void CsvDBToDataTableKitUpload_BadFileGivesErrorTable(string[] lines, string message)
         {
             DataTable dt = Utilities.csvDBToDataTableKitUpload(Csv(lines), true);
