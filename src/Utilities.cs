@@ -249,11 +249,11 @@ namespace Utility_ELROLIA
                     {
                         if (j < ds.Tables[0].Columns.Count - 1)
                         {
-                            JsonString.Append("\"" + ds.Tables[0].Columns[j].ColumnName.ToString() + "\":" + "\"" + ds.Tables[0].Rows[i][j].ToString() + "\",");
+                            JsonString.Append("\"" + JsonText(ds.Tables[0].Columns[j].ColumnName.ToString()) + "\":" + "\"" + JsonText(ds.Tables[0].Rows[i][j].ToString()) + "\",");
                         }
                         else if (j == ds.Tables[0].Columns.Count - 1)
                         {
-                            JsonString.Append("\"" + ds.Tables[0].Columns[j].ColumnName.ToString() + "\":" + "\"" + ds.Tables[0].Rows[i][j].ToString() + "\"");
+                            JsonString.Append("\"" + JsonText(ds.Tables[0].Columns[j].ColumnName.ToString()) + "\":" + "\"" + JsonText(ds.Tables[0].Rows[i][j].ToString()) + "\"");
                         }
                     }
                     /*end Of String*/
@@ -273,6 +273,11 @@ namespace Utility_ELROLIA
             {
                 return null;
             }
+        }
+
+        private static string JsonText(string value)
+        {
+            return System.Text.Json.JsonEncodedText.Encode(value, System.Text.Encodings.Web.JavaScriptEncoder.UnsafeRelaxedJsonEscaping).ToString();
         }
 
         public static DataTable csvDBToDataTable(string file, bool isRowOneHeader)

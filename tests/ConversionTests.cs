@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Text.Json;
 using Utility_ELROLIA;
 using Xunit;
 
@@ -83,6 +84,10 @@ namespace Utility_ELROLIA.Tests
             Assert.Equal("[{\"Name\":\"KIT-001\",\"Quantity\":\"12\"},{\"Name\":\"KIT-002\",\"Quantity\":\"7\"}]",
                 Utilities.DataTableToJsonObj(KitTable()));
             Assert.Null(Utilities.DataTableToJsonObj(KitTable().Clone()));
+
+            DataTable dt = KitTable();
+            dt.Rows[0]["Name"] = "KIT \"A\" C:\\kits\n2";
+            Assert.Equal("KIT \"A\" C:\\kits\n2", JsonDocument.Parse(Utilities.DataTableToJsonObj(dt)).RootElement[0].GetProperty("Name").GetString());
         }
 
         [Fact]
