@@ -719,7 +719,7 @@ namespace Utility_ELROLIA
                 {
                     flg = flg.TrimEnd(',');
                     flg = flg + "##" + strFixedColumnName + strColumnName + ",";
-                    arr = strFixedColumnName.TrimEnd(',').Split(',').Length + arr;
+                    arr = strFixedColumnName.TrimEnd(',').Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries).Length + arr;
                 }
                 else
                 {

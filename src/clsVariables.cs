@@ -14,7 +14,7 @@ namespace Utility_ELROLIA
            get { return ConfigurationManager.AppSettings["OtherDataBase"]; }
        }
        public const string strServerOffset = " IST (+5:30 GMT)";
-       public const string strServerOffset_EST = " EST (+5:30 GMT)";
+       public const string strServerOffset_EST = " EST (-5:00 GMT)";
        public static string WebUrl = "";
        public static string BaseUrl = "";
        public  const string IndiaStandardTime = "India Standard Time";
