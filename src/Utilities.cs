@@ -189,14 +189,13 @@ namespace Utility_ELROLIA
                         {
                             int idx = rowData.IndexOf(":");
                             string n = rowData.Substring(0, idx - 1);
-                            string v = rowData.Substring(idx + 1);
                             if (!dtColumns.Contains(n))
                             {
                                 dtColumns.Add(n.Replace("\"", ""));
                             }
                         }
                     }
-                    catch (Exception ex)
+                    catch (Exception)
                     {
                         throw new Exception(string.Format("Error Parsing Column Name : {0}", rowData));
                     }
@@ -224,7 +223,7 @@ namespace Utility_ELROLIA
                         string v = rowData.Substring(idx + 1).Replace("\"", "");
                         nr[n] = v;
                     }
-                    catch (Exception ex)
+                    catch (Exception)
                     {
                         continue;
                     }
@@ -373,7 +372,7 @@ namespace Utility_ELROLIA
                     }
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 throw;
             }
@@ -475,7 +474,7 @@ namespace Utility_ELROLIA
                     }
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 throw;
             }
@@ -565,7 +564,7 @@ namespace Utility_ELROLIA
                     }
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 throw new Exception("File Is Not Compatible");
             }
@@ -661,8 +660,6 @@ namespace Utility_ELROLIA
 
         public static string ConvertToHtmlFile(DataTable targetTable, int TotalColumn, int RepeatColumn, params string[] FixedColumnName)
         {
-            string strHTMLFile = string.Empty;
-
             int colCount = 0;
             DataTable TempDt = new DataTable();
             String flg = string.Empty;
@@ -728,13 +725,11 @@ namespace Utility_ELROLIA
                 colCount = colCount + 1;
             }
 
-            colCount = 0;
             flg = flg.TrimEnd(',');
             foreach (string TempColumn in flg.Split(new string[] { "##" }, StringSplitOptions.RemoveEmptyEntries))
             {
                 if (!string.IsNullOrEmpty(TempColumn))
                 {
-                    colCount = 0;
                     TempDt.Reset();
                     TempDt = targetTable.DefaultView.ToTable(false, TempColumn.Split(','));
                     if (blPageBreak)
@@ -772,8 +767,7 @@ namespace Utility_ELROLIA
             }
             strBUiltHTML.Append("</body>");
             strBUiltHTML.Append("</html>");
-            strHTMLFile = strBUiltHTML.ToString();
-            return strHTMLFile;
+            return strBUiltHTML.ToString();
         }
 
         public static string PDFHeader(string companyname, string username, string profile, string filename, string modulename)
@@ -802,7 +796,6 @@ namespace Utility_ELROLIA
         public static PdfConverter GetPDFConverter(string PDFHeaderHTML)
         {
             PdfConverter pdfConverter = new PdfConverter();
-            HtmlToPdfArea headerArea = null;
             try
             {
                 pdfConverter.AvoidImageBreak = true;
@@ -860,22 +853,10 @@ namespace Utility_ELROLIA
 
         public static string ConvertToHtmlFileForPrint(DataTable targetTable, int TotalColumn, int RepeatColumn, params string[] FixedColumnName)
         {
-            string strHTMLFile = string.Empty;
-
-
-            DataTable TempDt = new DataTable();
-            string str = string.Empty;
-            string strColumnName = string.Empty;
-            string strFixedColumnName = string.Empty;
-            int arr = 0;
-            int numberOfColumns = 0;
-            string PageBreakString = string.Empty;
-            bool blPageBreak = false;
             if (targetTable == null)
                 throw new ArgumentNullException("targetTable");
 
             StringBuilder strBUiltHTML = new StringBuilder();
-            PageBreakString = "<div style='page-break-before: always;font-size:28pt'></div>";
 
             strBUiltHTML.Append("<!DOCTYPE html>");
             strBUiltHTML.Append("<html><head>");
@@ -941,14 +922,12 @@ namespace Utility_ELROLIA
             #endregion
 
 
-            strHTMLFile = strBUiltHTML.ToString();
-            return strHTMLFile;
+            return strBUiltHTML.ToString();
         }
 
         public static PdfConverter GetPRINTConverter(string PRINTHeaderHTML)
         {
             PdfConverter pdfConverter = new PdfConverter();
-            HtmlToPdfArea headerArea = null;
             try
             {
                 pdfConverter.AvoidImageBreak = true;
@@ -996,15 +975,6 @@ namespace Utility_ELROLIA
 
         public static string ConvertToHTMLFileforExcel(DataTable targetTable, string companyname, string profile, string username, string ModuleName)
         {
-            string strHTMLFile = string.Empty;
-
-            DataTable TempDt = new DataTable();
-            string PageBreakString = string.Empty;
-            bool blPageBreak = false;
-            string ed = string.Empty;
-            string TExportDetail = string.Empty;
-            string TMiddleDetail = string.Empty;
-            string TInstrumentName = string.Empty;
             if (targetTable == null)
                 throw new ArgumentNullException("targetTable");
 
@@ -1049,9 +1019,8 @@ namespace Utility_ELROLIA
             strBUiltHTML.Append("</table>");
             strBUiltHTML.Append("</body>");
             strBUiltHTML.Append("</html>");
-            strHTMLFile = strBUiltHTML.ToString();
 
-            return strHTMLFile;
+            return strBUiltHTML.ToString();
         }
 
         public static string GetPDFFooterDetail()
