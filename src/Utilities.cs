@@ -185,7 +185,7 @@ namespace Utility_ELROLIA
                 {
                     try
                     {
-                        if (rowData.ToString().Trim() != "")
+                        if (rowData.Trim() != "")
                         {
                             int idx = rowData.IndexOf(":");
                             string n = rowData.Substring(0, idx - 1);
@@ -248,11 +248,11 @@ namespace Utility_ELROLIA
                     {
                         if (j < ds.Tables[0].Columns.Count - 1)
                         {
-                            JsonString.Append("\"" + JsonText(ds.Tables[0].Columns[j].ColumnName.ToString()) + "\":" + "\"" + JsonText(ds.Tables[0].Rows[i][j].ToString()) + "\",");
+                            JsonString.Append("\"" + JsonText(ds.Tables[0].Columns[j].ColumnName) + "\":" + "\"" + JsonText(ds.Tables[0].Rows[i][j].ToString()) + "\",");
                         }
                         else if (j == ds.Tables[0].Columns.Count - 1)
                         {
-                            JsonString.Append("\"" + JsonText(ds.Tables[0].Columns[j].ColumnName.ToString()) + "\":" + "\"" + JsonText(ds.Tables[0].Rows[i][j].ToString()) + "\"");
+                            JsonString.Append("\"" + JsonText(ds.Tables[0].Columns[j].ColumnName) + "\":" + "\"" + JsonText(ds.Tables[0].Rows[i][j].ToString()) + "\"");
                         }
                     }
                     /*end Of String*/
@@ -289,13 +289,13 @@ namespace Utility_ELROLIA
                 if (csvDocLines.Length == 0)
                     throw new Exception("CSV File Appears to be Empty");
 
-                if (Convert.ToString(csvDocLines[0]).ToUpper().Trim().Contains("RANDOMIZATIONCODE"))
+                if (csvDocLines[0].ToUpper().Trim().Contains("RANDOMIZATIONCODE"))
                     throw new Exception("File Is Not Compatible");
 
                 string[] csvColumnHeaders = null;
                 int rowcount = 0;
                 bool flfornoheader = true;
-                int rowNum = 0; ;
+                int rowNum = 0;
                 if (isRowOneHeader)
                 {
                     rowcount = 1;
@@ -332,7 +332,7 @@ namespace Utility_ELROLIA
                     //Comment Logic : if not contains proper header return null
                     for (int iv = 0; iv <= csvDocLines.Length - 1; iv++)
                     {
-                        if (Convert.ToString(csvDocLines[iv]).ToUpper().Contains("SPECIFICATION") & Convert.ToString(csvDocLines[iv]).ToUpper().Contains("TREATMENT"))
+                        if (csvDocLines[iv].ToUpper().Contains("SPECIFICATION") & csvDocLines[iv].ToUpper().Contains("TREATMENT"))
                             break;
                         if (iv == csvDocLines.Length - 1)
                         {
@@ -356,7 +356,7 @@ namespace Utility_ELROLIA
                     bool flag_for_new_header_check = false;
                     for (int k = 0; k <= csvColumnHeaders.Length - 1; k++)
                     {
-                        if (csvDocLines[i].Contains(",") && csvDocLines[i].ToUpper().Contains("SUBJECT") & Convert.ToString(csvDocLines[i].ToUpper()).Replace("\"", "").Contains("RANDOMIZATIONCODE"))
+                        if (csvDocLines[i].Contains(",") && csvDocLines[i].ToUpper().Contains("SUBJECT") & csvDocLines[i].ToUpper().Replace("\"", "").Contains("RANDOMIZATIONCODE"))
                         {
                             flFordateTemplate = false;
                             flag_for_new_header_check = true;
@@ -366,7 +366,7 @@ namespace Utility_ELROLIA
                             row[k] = csvDocLines[i].Split(',')[k];
                         }
                     }
-                    if (flFordateTemplate == false && flag_for_new_header_check == false && !string.IsNullOrEmpty(Convert.ToString(csvDocLines[i]).Trim()))
+                    if (flFordateTemplate == false && flag_for_new_header_check == false && !string.IsNullOrEmpty(csvDocLines[i].Trim()))
                     {
                         dt.Rows.Add(row);
                     }
@@ -382,8 +382,7 @@ namespace Utility_ELROLIA
 
         public static DataTable csvToDataTable(string file, bool isRowOneHeader)
         {
-            DataTable dt = null;
-            dt = new System.Data.DataTable();
+            DataTable dt = new System.Data.DataTable();
             string[] csvDocLines = System.IO.File.ReadAllLines(file);
 
             try
@@ -391,13 +390,13 @@ namespace Utility_ELROLIA
                 if (csvDocLines.Length == 0)
                     throw new Exception("CSV File Appears to be Empty");
 
-                if (Convert.ToString(csvDocLines[0]).ToUpper().Trim().Contains("RANDOMIZATIONCODE"))
+                if (csvDocLines[0].ToUpper().Trim().Contains("RANDOMIZATIONCODE"))
                     throw new Exception("File Is Not Compatible");
 
                 string[] csvColumnHeaders = null;
                 int rowcount = 0;
                 bool flfornoheader = true;
-                int rowNum = 0; ;
+                int rowNum = 0;
                 if (isRowOneHeader)
                 {
                     rowcount = 1;
@@ -434,7 +433,7 @@ namespace Utility_ELROLIA
                     //Comment Logic : if not contains proper header return null
                     for (int iv = 0; iv <= csvDocLines.Length - 1; iv++)
                     {
-                        if (Convert.ToString(csvDocLines[iv]).ToUpper().Contains("SPECIFICATION") & Convert.ToString(csvDocLines[iv]).ToUpper().Contains("TREATMENT"))
+                        if (csvDocLines[iv].ToUpper().Contains("SPECIFICATION") & csvDocLines[iv].ToUpper().Contains("TREATMENT"))
                             break;
                         if (iv == csvDocLines.Length - 1)
                         {
@@ -468,7 +467,7 @@ namespace Utility_ELROLIA
                             row[k] = System.Text.RegularExpressions.Regex.Split(csvDocLines[i], ",")[k];
                         }
                     }
-                    if (flFordateTemplate == false && flag_for_new_header_check == false && !string.IsNullOrEmpty(Convert.ToString(csvDocLines[i]).Trim()))
+                    if (flFordateTemplate == false && flag_for_new_header_check == false && !string.IsNullOrEmpty(csvDocLines[i].Trim()))
                     {
                         dt.Rows.Add(row);
                     }
@@ -484,8 +483,7 @@ namespace Utility_ELROLIA
 
         public static DataTable csvToDataTableForClinicalTrail(string file, bool isRowOneHeader)
         {
-            DataTable dt = null;
-            dt = new System.Data.DataTable();
+            DataTable dt = new System.Data.DataTable();
             string[] csvDocLines = System.IO.File.ReadAllLines(file);
 
             try
@@ -493,13 +491,13 @@ namespace Utility_ELROLIA
                 if (csvDocLines.Length == 0)
                     throw new Exception("CSV File Appears to be Empty");
 
-                if (Convert.ToString(csvDocLines[0]).ToUpper().Trim().Contains("RANDOMIZATIONCODE"))
+                if (csvDocLines[0].ToUpper().Trim().Contains("RANDOMIZATIONCODE"))
                     throw new Exception("File Is Not Compatible");
 
                 string[] csvColumnHeaders = null;
                 int rowcount = 0;
                 bool flfornoheader = true;
-                int rowNum = 0; ;
+                int rowNum = 0;
                 if (isRowOneHeader)
                 {
                     rowcount = 1;
@@ -558,7 +556,7 @@ namespace Utility_ELROLIA
                             row[k] = System.Text.RegularExpressions.Regex.Split(csvDocLines[i], ",")[k];
                         }
                     }
-                    if (flFordateTemplate == false && flag_for_new_header_check == false && !string.IsNullOrEmpty(Convert.ToString(csvDocLines[i]).Trim()))
+                    if (flFordateTemplate == false && flag_for_new_header_check == false && !string.IsNullOrEmpty(csvDocLines[i].Trim()))
                     {
                         dt.Rows.Add(row);
                     }
@@ -741,7 +739,7 @@ namespace Utility_ELROLIA
                     strBUiltHTML.Append("<thead><tr>");
                     foreach (DataColumn myColumn in TempDt.Columns)
                     {
-                        strBUiltHTML.Append("<th style='border='1'>" + myColumn.ColumnName ?? "");
+                        strBUiltHTML.Append("<th style='border='1'>" + myColumn.ColumnName);
                         strBUiltHTML.Append("</th>");
                     }
                     strBUiltHTML.Append("</tr></thead>");
@@ -772,8 +770,7 @@ namespace Utility_ELROLIA
 
         public static string PDFHeader(string companyname, string username, string profile, string filename, string modulename)
         {
-            string sHTML = string.Empty;
-            sHTML = "<!DOCTYPE html><html xmlns='http://www.w3.org/1999/xhtml'>";
+            string sHTML = "<!DOCTYPE html><html xmlns='http://www.w3.org/1999/xhtml'>";
             sHTML += "<head></head>";
             sHTML += "<body style=\"width:100%;font-family:'Times New Roman','Times Roman','Verdana';\">";
             sHTML += "<table align='left' cellspacing='8' border='0' width='100%' style='table-layout: fixed;font-size:15pt;'>";
@@ -1025,9 +1022,7 @@ namespace Utility_ELROLIA
 
         public static string GetPDFFooterDetail()
         {
-            string sHTML = "";
-
-            sHTML = "<!DOCTYPE html><html xmlns='http://www.w3.org/1999/xhtml'>";
+            string sHTML = "<!DOCTYPE html><html xmlns='http://www.w3.org/1999/xhtml'>";
             sHTML += "<head></head>";
             sHTML += "<body style=\"margin: 0px;width:100%;font-family:'Times New Roman','Times Roman','Verdana';\">";
             sHTML += "<table align='left' cellspacing='8' border='0' width='100%' style='font-size:10pt;'>";
@@ -1062,7 +1057,7 @@ namespace Utility_ELROLIA
                     return dt_error;
                 }
 
-                if (!(Convert.ToString(csvDocLines[0]).Trim().Contains("Treatment Kit/ID No")))
+                if (!(csvDocLines[0].Trim().Contains("Treatment Kit/ID No")))
                 {
                     dt_error.Rows.Add("File Is Not Compatible");
                     return dt_error;
@@ -1074,7 +1069,7 @@ namespace Utility_ELROLIA
                 csvColumnHeaders = System.Text.RegularExpressions.Regex.Split(csvDocLines[0], ",");
                 for (int i = 0; i <= csvColumnHeaders.Length - 1; i++)
                 {
-                    dt.Columns.Add((csvColumnHeaders[i]).ToString(), typeof(string));
+                    dt.Columns.Add(csvColumnHeaders[i], typeof(string));
                 }
 
                 for (int i = rowcount; i <= csvDocLines.Length - 1; i++)
@@ -1096,7 +1091,7 @@ namespace Utility_ELROLIA
 
                         }                        
                     }
-                    if (!string.IsNullOrEmpty(Convert.ToString(csvDocLines[i]).Trim()))
+                    if (!string.IsNullOrEmpty(csvDocLines[i].Trim()))
                     {
                         dt.Rows.Add(row);
                     }                    
