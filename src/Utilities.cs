@@ -660,10 +660,10 @@ namespace Utility_ELROLIA
         {
             int colCount = 0;
             DataTable TempDt = new DataTable();
-            String flg = string.Empty;
+            String strColumnGroups = string.Empty;
             String strColumnName = string.Empty;
             String strFixedColumnName = string.Empty;
-            int arr = 0;
+            int repeatedColumnCount = 0;
             int numberOfColumns = 0;
             string PageBreakString = string.Empty;
             bool blPageBreak = false;
@@ -710,26 +710,26 @@ namespace Utility_ELROLIA
                         strFixedColumnName = strFixedColumnName + strColumnName + ",";
                     }
                 }
-                if (colCount != 0 & (colCount + arr) % numberOfColumns == 0)
+                if (colCount != 0 & (colCount + repeatedColumnCount) % numberOfColumns == 0)
                 {
-                    flg = flg.TrimEnd(',');
-                    flg = flg + "##" + strFixedColumnName + strColumnName + ",";
-                    arr = strFixedColumnName.TrimEnd(',').Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries).Length + arr;
+                    strColumnGroups = strColumnGroups.TrimEnd(',');
+                    strColumnGroups = strColumnGroups + "##" + strFixedColumnName + strColumnName + ",";
+                    repeatedColumnCount = strFixedColumnName.TrimEnd(',').Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries).Length + repeatedColumnCount;
                 }
                 else
                 {
-                    flg = flg + strColumnName + ",";
+                    strColumnGroups = strColumnGroups + strColumnName + ",";
                 }
                 colCount = colCount + 1;
             }
 
-            flg = flg.TrimEnd(',');
-            foreach (string TempColumn in flg.Split(new string[] { "##" }, StringSplitOptions.RemoveEmptyEntries))
+            strColumnGroups = strColumnGroups.TrimEnd(',');
+            foreach (string strColumnGroup in strColumnGroups.Split(new string[] { "##" }, StringSplitOptions.RemoveEmptyEntries))
             {
-                if (!string.IsNullOrEmpty(TempColumn))
+                if (!string.IsNullOrEmpty(strColumnGroup))
                 {
                     TempDt.Reset();
-                    TempDt = targetTable.DefaultView.ToTable(false, TempColumn.Split(','));
+                    TempDt = targetTable.DefaultView.ToTable(false, strColumnGroup.Split(','));
                     if (blPageBreak)
                     {
                         strBUiltHTML.Append(PageBreakString);
@@ -993,22 +993,22 @@ namespace Utility_ELROLIA
 
             strBUiltHTML.Append("<table border = '1'>");
             strBUiltHTML.Append("<tr>");
-            foreach (DataColumn temppt in targetTable.Columns)
+            foreach (DataColumn myColumn in targetTable.Columns)
             {
                 strBUiltHTML.Append("<td style ='background:#b5cfd2;border-width: 1px;padding: 8px;border-style: solid;border-color: #999999;font-family:Times New Roman !important;font-size:16px !important'>");
                 strBUiltHTML.Append("<b>");
-                strBUiltHTML.Append(temppt.ColumnName);
+                strBUiltHTML.Append(myColumn.ColumnName);
                 strBUiltHTML.Append("</b>");
                 strBUiltHTML.Append("</td>");
             }
             strBUiltHTML.Append("</tr>");
-            foreach (DataRow temppt in targetTable.Rows)
+            foreach (DataRow myRow in targetTable.Rows)
             {
                 strBUiltHTML.Append("<tr>");
-                foreach (DataColumn temppp in targetTable.Columns)
+                foreach (DataColumn myColumn in targetTable.Columns)
                 {
                     strBUiltHTML.Append("<td style='font-family:Times New Roman !important;font-size:16px !important'>");
-                    strBUiltHTML.Append(temppt[temppp]);
+                    strBUiltHTML.Append(myRow[myColumn]);
                     strBUiltHTML.Append("</td>");
                 }
                 strBUiltHTML.Append("</tr>");
